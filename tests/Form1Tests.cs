@@ -130,6 +130,7 @@ namespace WindowsFormsApp1.Tests {
         [Fact]
         public void FindsThePhoneAndKeepsItsScreenAwake() {
             WaitFor(() => PhoneLines().Count(l => l == "AT+CKPD=\":p\"") >= 2, "the phone gets AT+CKPD=\":p\" again and again");
+            Assert.Equal("AT+CKPD=\":p\"", PhoneLines()[0]);
         }
 
         [Fact]
