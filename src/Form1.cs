@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO.Ports;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Diagnostics;
@@ -115,8 +116,7 @@ namespace WindowsFormsApp1 {
                         while (true) {
                             try {
                                 sp.Open();
-                                sp.WriteLine($"AT+CKPD=\"{kcmds[j]}\"");
-                                sp.Close();
+                                try { sp.WriteLine($"AT+CKPD=\"{kcmds[j]}\""); } finally { sp.Close(); }
                             } catch {
                                 if (MessageBox.Show("הטלפון לא מחובר", "שגיאת התחברות", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading) == DialogResult.Cancel) {
                                     break;
@@ -140,6 +140,8 @@ namespace WindowsFormsApp1 {
                 // the capture lands over the drawn phone screen. It is drawn into picPhone.Image
                 // itself, so it stays there after saving.
                 gPhoneImg.DrawImage(bmp, 36, 81, picScreen.Width, picScreen.Height);
+                gPhoneImg.Dispose();
+                bmp.Dispose();
                 sfd.FileName = "";
                 if (sfd.ShowDialog() == DialogResult.OK) picPhone.Image.Save(sfd.FileName);
             };
@@ -155,8 +157,7 @@ namespace WindowsFormsApp1 {
                         sp.Open();
                         // In the dial string, 'i' suppresses and 'I' invokes caller ID
                         // restriction, and ';' makes it a voice call, e.g. ATD0501234567i;.
-                        sp.WriteLine("ATD" + phoneNumber + (chkSendMyPhoneNumber.Checked ? "i" : "I") + ";");
-                        sp.Close();
+                        try { sp.WriteLine("ATD" + phoneNumber + (chkSendMyPhoneNumber.Checked ? "i" : "I") + ";"); } finally { sp.Close(); }
                     } catch {
                         if (MessageBox.Show("הטלפון לא מחובר", "שגיאת התחברות", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading) == DialogResult.Cancel) return;
                         continue;
@@ -166,6 +167,8 @@ namespace WindowsFormsApp1 {
             };
         }
         async void ScreenDumpTask() {
+            // The pictures are set on the form's thread, where this method starts.
+            SynchronizationContext ui = SynchronizationContext.Current;
             await Task.Run(async delegate {
                 while (true) {
                     // 0x201 and 0x202 are left button down and up, and both are needed for a
@@ -186,7 +189,11 @@ namespace WindowsFormsApp1 {
                     SelectObject(hdcDest, holdBitmap);
                     DeleteDC(hdcDest);
                     ReleaseDC(hPnl, hdcScreen);
-                    picScreen.Image = picZoomScreen.Image = Bitmap.FromHbitmap(hBitmap);
+                    ui.Send(delegate {
+                        Image old = picScreen.Image;
+                        picScreen.Image = picZoomScreen.Image = Bitmap.FromHbitmap(hBitmap);
+                        old?.Dispose();
+                    }, null);
                     // FromHbitmap copied the pixels, so the GDI bitmap can be deleted here.
                     DeleteObject(hBitmap);
                     await Task.Delay(1);
@@ -201,8 +208,7 @@ namespace WindowsFormsApp1 {
                         // tried again in 5 s. sp is never cleared here.
                         if (sp != null) {
                             sp.Open();
-                            sp.WriteLine("AT+CKPD=\":p\"");
-                            sp.Close();
+                            try { sp.WriteLine("AT+CKPD=\":p\""); } finally { sp.Close(); }
                         } else {
                             string[] ports = SerialPort.GetPortNames();
                             for (int i = 0; i < ports.Length; i++) {
@@ -215,8 +221,7 @@ namespace WindowsFormsApp1 {
                                 };
                                 try {
                                     sp.Open();
-                                    sp.WriteLine("AT+CKPD=\":p\"");
-                                    sp.Close();
+                                    try { sp.WriteLine("AT+CKPD=\":p\""); } finally { sp.Close(); }
                                     break;
                                 } catch { }
                                 sp = null;

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -123,6 +124,29 @@ namespace WindowsFormsApp1.Tests {
             };
         }
 
+        // Output to the phone is stopped (TCOOFF) and started again (TCOON) on a descriptor of its
+        // line, as when the phone stops taking input.
+        [DllImport("libc")]
+        static extern int open(string path, int flags);
+        [DllImport("libc")]
+        static extern int tcflow(int fd, int action);
+        [DllImport("libc")]
+        static extern int close(int fd);
+        const int TCOOFF = 0, TCOON = 1, O_RDWR_NOCTTY_NONBLOCK = 0x902;
+
+        // Lets the phone take input again and presses Retry on the first box; Cancel on any other.
+        static Action<Form> ResumeAndRetry(int fd) {
+            int boxes = 0;
+            return box => {
+                if (boxes++ > 0) {
+                    Cancel(box);
+                    return;
+                }
+                tcflow(fd, TCOON);
+                Press(box, "Retry");
+            };
+        }
+
         Color ZoomedPixel(int x, int y) {
             return Ui(() => ((Bitmap)Get<PictureBox>("picZoomScreen").Image).GetPixel(x, y));
         }
@@ -184,6 +208,35 @@ namespace WindowsFormsApp1.Tests {
         }
 
         [Fact]
+        public void AWriteThatTimesOutClosesThePortSoRetryAndTheNextWakeSend() {
+            int fd = open("/dev/ttyACM0", O_RDWR_NOCTTY_NONBLOCK);
+            Func<int> wakes = () => PhoneLines().Count(l => l == "AT+CKPD=\":p\"");
+            try {
+                // Just after a wake, so that the next one is 5 s away.
+                int woken = wakes();
+                WaitFor(() => wakes() > woken, "a wake");
+                tcflow(fd, TCOOFF);
+                Assert.Equal(ErrorBox, ClickKey("k8h", ResumeAndRetry(fd)));
+                WaitForLine("AT+CKPD=\"8\"");
+                tcflow(fd, TCOOFF);
+                Assert.Equal(ErrorBox, Answer(() => {
+                    Get<TextBox>("txtPhoneNumber").Text = "0521";
+                    Get<Button>("btnCall").PerformClick();
+                }, ResumeAndRetry(fd)));
+                WaitForLine("ATD0521I;");
+                // A wake comes within 6 s, and its write times out.
+                tcflow(fd, TCOOFF);
+                Thread.Sleep(6000);
+                tcflow(fd, TCOON);
+                woken = wakes();
+                WaitFor(() => wakes() > woken, "the next wake");
+            } finally {
+                tcflow(fd, TCOON);
+                close(fd);
+            }
+        }
+
+        [Fact]
         public void SavesThePhonePictureWithTheScreenDrawnIn() {
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
             WaitFor(() => ZoomedPixel(230, 310) == Dumped, "the screen is mirrored");
@@ -214,6 +267,14 @@ namespace WindowsFormsApp1.Tests {
             Process nsd = Assert.Single(program.Nsd);
             Assert.False(nsd.HasExited);
             WaitFor(() => ZoomedPixel(0, 0) == Dumped && ZoomedPixel(239, 319) == Dumped, "the zoomed screen shows what nsd dumped");
+            // Each frame takes the last one's place on the form's thread and disposes it.
+            PictureBox zoom = Get<PictureBox>("picZoomScreen");
+            bool offThread = false;
+            form.Invoke((Action)(() => zoom.Invalidated += (s, e) => offThread |= zoom.InvokeRequired));
+            Image last = Ui(() => zoom.Image);
+            WaitFor(() => Ui(() => zoom.Image) != last, "the next frame");
+            Assert.False(offThread, "a frame is set off the form's thread");
+            Assert.Throws<ArgumentException>(() => last.Width);
             form.Invoke((Action)form.Close);
             WaitFor(() => nsd.HasExited, "closing the form ends nsd");
         }
