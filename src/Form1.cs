@@ -96,7 +96,7 @@ namespace WindowsFormsApp1 {
             ScreenDumpTask();
             WakeScreenTask();
             PictureBox[] keys = { k1, k2, k3, k4, k5, k6, k7, k8, k9, k10, k11, k12, k13, k14, k15, k16, k17, k18, k19, k20, k21 };
-            PictureBox[] keysHighligt = { k1h, k2h, k3h, k4h, k5h, k6h, k7h, k8h, k9h, k10h, k11h, k12h, k13h, k14h, k15h, k16h, k17h, k18h, k19h, k20h, k21h };
+            PictureBox[] keysHighlight = { k1h, k2h, k3h, k4h, k5h, k6h, k7h, k8h, k9h, k10h, k11h, k12h, k13h, k14h, k15h, k16h, k17h, k18h, k19h, k20h, k21h };
             // Character i is the key sent for keys[i], so k1 sends "1" and k21 sends "]". The
             // string must stay as long as both arrays, which is 21.
             string kcmds = "123456789*0#spm^v><[]";
@@ -106,10 +106,10 @@ namespace WindowsFormsApp1 {
                 int j = i;
                 // The highlight covers its key at the same place, so it takes the mouse once
                 // shown. That is why leave and click are handled on the highlight.
-                keys[i].MouseEnter += (s, e) => keysHighligt[j].Visible = true;
-                keysHighligt[i].MouseLeave += (s, e) => keysHighligt[j].Visible = false;
-                keysHighligt[i].Cursor = Cursors.Hand;
-                keysHighligt[i].MouseClick += (s, e) => {
+                keys[i].MouseEnter += (s, e) => keysHighlight[j].Visible = true;
+                keysHighlight[i].MouseLeave += (s, e) => keysHighlight[j].Visible = false;
+                keysHighlight[i].Cursor = Cursors.Hand;
+                keysHighlight[i].MouseClick += (s, e) => {
                     if (e.Button == MouseButtons.Left) {
                         // Before a port is found sp is null. That exception lands in the same
                         // catch as a failed open or write. Cancel drops the key press.
